@@ -18,6 +18,7 @@ namespace ES3Types
 		/// read it from a static initializer.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_ManaStone() : base(typeof(ManaStone)){ Instance = this; }
         /// <summary>
         /// NoInlining keeps this override as its own method, so the save system always calls it
         /// directly.

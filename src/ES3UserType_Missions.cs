@@ -17,6 +17,7 @@ namespace ES3Types
 		/// then.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_Missions() : base(typeof(Missions)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteScriptableObject(object obj, ES3Writer writer)
 		{

@@ -15,6 +15,7 @@ namespace ES3Types
 		/// Set by the type manager on startup. It stays null until registration.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_ModularBackpack() : base(typeof(ModularBackpack)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

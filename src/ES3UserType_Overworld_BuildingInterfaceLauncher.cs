@@ -16,6 +16,7 @@ namespace ES3Types
 		/// Registered at startup by the type manager. It is null before that.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_Overworld_BuildingInterfaceLauncher() : base(typeof(Overworld_BuildingInterfaceLauncher)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

@@ -15,6 +15,7 @@ namespace ES3Types
 		/// Populated by the Easy Save type manager. It stays null before registration.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_Overworld_Interactable() : base(typeof(Overworld_Interactable)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

@@ -15,6 +15,7 @@ namespace ES3Types
 		/// Set by the type manager when types are registered. It is null before that.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_Overworld_NPC_Spawner() : base(typeof(Overworld_NPC_Spawner)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

@@ -16,6 +16,7 @@ namespace ES3Types
 		/// Filled by the type manager on initialisation. It stays null until then.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_Overworld_Podium() : base(typeof(Overworld_Podium)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

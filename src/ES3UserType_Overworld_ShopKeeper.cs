@@ -14,6 +14,7 @@ namespace ES3Types
 		/// Registered by the type manager. It is null until then.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_Overworld_ShopKeeper() : base(typeof(Overworld_ShopKeeper)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

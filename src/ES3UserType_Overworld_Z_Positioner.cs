@@ -15,6 +15,7 @@ namespace ES3Types
 		/// Assigned by the type manager at startup. It is null before that.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_Overworld_Z_Positioner() : base(typeof(Overworld_Z_Positioner)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

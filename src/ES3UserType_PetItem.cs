@@ -14,6 +14,7 @@ namespace ES3Types
 		/// Assigned by the type manager during setup. It stays null until then.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_PetItem() : base(typeof(PetItem)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

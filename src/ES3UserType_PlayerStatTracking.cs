@@ -15,6 +15,7 @@ namespace ES3Types
 		/// Set by the type manager. It is null until then.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_PlayerStatTracking() : base(typeof(PlayerStatTracking)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

@@ -16,6 +16,7 @@ namespace ES3Types
 		/// Filled by the type manager on startup. It stays null until registration.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_RunType() : base(typeof(RunType)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteScriptableObject(object obj, ES3Writer writer)
 		{

@@ -14,15 +14,16 @@ namespace ES3Types
 		/// Assigned by the type manager. It is null before that.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_RunTypeManager() : base(typeof(RunTypeManager)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{
 			var instance = (RunTypeManager)obj;
 			
-			// Each RunType reference is written through ES3Type_RunType, which must be registered
+			// Each RunType reference is written through ES3UserType_RunType, which must be registered
 			// before this call.
-			writer.WriteProperty("runType", instance.runType, ES3Type_RunType.Instance);
-			writer.WriteProperty("standardRunType", instance.standardRunType, ES3Type_RunType.Instance);
+			writer.WriteProperty("runType", instance.runType, ES3UserType_RunType.Instance);
+			writer.WriteProperty("standardRunType", instance.standardRunType, ES3UserType_RunType.Instance);
 			writer.WriteProperty("runProperties", instance.runProperties, ES3Type_RunProperties.Instance);
 		}
 
@@ -37,10 +38,10 @@ namespace ES3Types
 				{
 					
 					case "runType":
-						instance.runType = reader.Read<RunType>(ES3Type_RunType.Instance);
+						instance.runType = reader.Read<RunType>(ES3UserType_RunType.Instance);
 						break;
 					case "standardRunType":
-						instance.standardRunType = reader.Read<RunType>(ES3Type_RunType.Instance);
+						instance.standardRunType = reader.Read<RunType>(ES3UserType_RunType.Instance);
 						break;
 					case "runProperties":
 						instance.runProperties = reader.Read<RunProperties>(ES3Type_RunProperties.Instance);

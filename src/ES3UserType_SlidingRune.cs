@@ -14,6 +14,7 @@ namespace ES3Types
 		/// Set by the type manager at startup. It is null until then.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_SlidingRune() : base(typeof(SlidingRune)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

@@ -16,6 +16,7 @@ namespace ES3Types
 		/// Assigned by the type manager. It stays null until then.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_SpecialItemCram() : base(typeof(SpecialItemCram)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

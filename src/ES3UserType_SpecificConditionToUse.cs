@@ -16,6 +16,7 @@ namespace ES3Types
 		/// Registered by the type manager at startup. It is null until then.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_SpecificConditionToUse() : base(typeof(SpecificConditionToUse)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

@@ -15,6 +15,7 @@ namespace ES3Types
 		/// Registered by the type manager. It is null before that.
 		/// </summary>
 		public static ES3Type Instance = null;
+		public ES3UserType_VisualEffectOnItemUse() : base(typeof(VisualEffectOnItemUse)){ Instance = this; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void WriteComponent(object obj, ES3Writer writer)
 		{

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Overworld_Z_Positioner : MonoBehaviour
+{
+	public float baseOfObject;
+}

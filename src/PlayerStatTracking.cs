@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class PlayerStatTracking : MonoBehaviour
+{
+	public int gamesSavedandLoaded;
+	public PlayerStat[] stats;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class SlidingRune : MonoBehaviour
+{
+	public SlidingRuneButton[] slidingButtons;
+}

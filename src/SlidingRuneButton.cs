@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class SlidingRuneButton : MonoBehaviour
+{
+	public int direction;
+}
