@@ -56,6 +56,9 @@ namespace ES3Types
 					case "runProperties":
 						instance.runProperties = reader.Read<RunProperties>(ES3Type_RunProperties.Instance);
 						break;
+					case "name":
+						instance.name = reader.Read<System.String>(ES3Type_string.Instance);
+						break;
 					// Keys without a case here are skipped.
 					default:
 						reader.Skip();
