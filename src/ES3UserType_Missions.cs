@@ -27,10 +27,10 @@ namespace ES3Types
 			writer.WriteProperty("runTypeLanguageKey", instance.runTypeLanguageKey, ES3Type_string.Instance);
 			writer.WriteProperty("runTypeNumber", instance.runTypeNumber, ES3Type_int.Instance);
 			writer.WriteProperty("validForCharacter", instance.validForCharacter, ES3Type_int.Instance);
-			// rewards is written by reference with no explicit ES3Type. The type is looked up from
-			// the runtime list type, so each MissionReward must be resolvable by the reference
-			// manager.
-			writer.WritePropertyByRef("rewards", instance.rewards);
+			// rewards is written with no explicit ES3Type. The type is looked up from the runtime
+			// list type, which writes each MissionReward by reference, so each must be resolvable
+			// by the reference manager.
+			writer.WriteProperty("rewards", instance.rewards);
 			// runProperties uses a dedicated type instance, so any change to RunProperties fields
 			// must be reflected in that type as well.
 			writer.WriteProperty("runProperties", instance.runProperties, ES3Type_RunProperties.Instance);

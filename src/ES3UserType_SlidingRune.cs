@@ -22,7 +22,7 @@ namespace ES3Types
 			
 			// The buttons are written by reference, so each button must be known to the reference
 			// manager for it to be found again on load.
-			writer.WritePropertyByRef("slidingButtons", instance.slidingButtons);
+			writer.WriteProperty("slidingButtons", instance.slidingButtons);
 		}
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

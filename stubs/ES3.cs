@@ -40,9 +40,14 @@ public class ES3Writer
 		node[name] = ToNode(value, type);
 	}
 
-	public void WritePropertyByRef(string name, object value)
+	public void WriteProperty(string name, object value)
 	{
-		WriteProperty(name, value, value is UnityEngine.Object ? new ES3RefType(value.GetType()) : value == null ? null : ES3TypeMgr.GetOrCreateES3Type(value.GetType()));
+		WriteProperty(name, value, value == null ? null : ES3TypeMgr.GetOrCreateES3Type(value.GetType()));
+	}
+
+	public void WritePropertyByRef(string name, UnityEngine.Object value)
+	{
+		WriteProperty(name, value, value == null ? null : new ES3RefType(value.GetType()));
 	}
 
 	public void WritePrivateField(string name, object objectContainingField)
